@@ -1,0 +1,46 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.Sql;
+using VELNOTRA.Communication.OfferServicesCalls;
+using System.Xml.Serialization;
+using System.Xml;
+
+namespace VELNOTRA.Communication.OfferServicesCalls
+{
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SceneAssetOrientation
+    {
+
+        private string keyField;
+
+        private Asset assetField;
+
+        public string Key
+        {
+            get
+            {
+                return this.keyField;
+            }
+            set
+            {
+                this.keyField = value;
+            }
+        }
+
+        public Asset Asset
+        {
+            get
+            {
+                return this.assetField;
+            }
+            set
+            {
+                this.assetField = value;
+            }
+        }
+    }
+}

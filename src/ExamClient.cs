@@ -3,7 +3,6 @@
 using System;
 using System.Configuration;
 using System.Net;
-using VELNOTRA.Common;
 using VELNOTRA.Communication.CourseServiceCalls;
 
 #endregion
@@ -117,11 +116,11 @@ namespace VELNOTRA.Communication
         /// </summary>
         /// <param name="courseID"></param>
         /// <returns></returns>
-        public BusinessEntities.Exam GetExam(Int32 courseID)
+        public Exam GetExam(Int32 courseID)
         {
             try
             {
-                return null;
+                return client.GetExam(courseID);
             }
             catch
             {

@@ -6,11 +6,6 @@ namespace VELNOTRA.Communication.CourseServiceCalls {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CourseServicesSoap", Namespace="http://zalvolia.com")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LearningObjectiveAssessment))]
     public partial class CourseServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event SaveRoyaltyPartnerCompletedEventHandler SaveRoyaltyPartnerCompleted;

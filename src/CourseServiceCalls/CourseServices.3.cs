@@ -1,11 +1,6 @@
 namespace VELNOTRA.Communication.CourseServiceCalls {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="CourseServicesSoap", Namespace="http://zalvolia.com")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(LearningObjectiveAssessment))]
     public partial class CourseServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetCourseGroupCompletedEventHandler GetCourseGroupCompleted;
         public event GetPublishCourseGroupsByCourseCompletedEventHandler GetPublishCourseGroupsByCourseCompleted;

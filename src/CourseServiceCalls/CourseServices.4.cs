@@ -1,4 +1,6 @@
 namespace VELNOTRA.Communication.CourseServiceCalls {
+    using VELNOTRA.Communication.OfferServicesCalls;
+    
     
     public partial class CourseServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
@@ -634,6 +636,13 @@ namespace VELNOTRA.Communication.CourseServiceCalls {
                         courseId,
                         learningObjectives,
                         loggedInUserID}, this.AssociateContentObjectLearningObjectiveOperationCompleted, userState);
+        }
+        
+        private void OnAssociateContentObjectLearningObjectiveOperationCompleted(object arg) {
+            if ((this.AssociateContentObjectLearningObjectiveCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AssociateContentObjectLearningObjectiveCompleted(this, new AssociateContentObjectLearningObjectiveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -10,6 +10,8 @@ namespace VELNOTRA.Communication.CourseServiceCalls {
     
     public partial class CourseServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        public event CopyCoursesAcrossContentOwnersByCourseGroupCompletedEventHandler CopyCoursesAcrossContentOwnersByCourseGroupCompleted;
+        
         /// <summary>
         /// Request element names come from these parameter names, so renaming a parameter changes
         /// the message the service receives.
@@ -43,10 +45,10 @@ namespace VELNOTRA.Communication.CourseServiceCalls {
         }
         
         private void OnCopyCoursesAcrossContentOwnersByCourseGroupOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.CopyCoursesAcrossContentOwnersByCourseGroupCompleted != null)) {
                 // InvokeAsync passes this callback an InvokeCompletedEventArgs, so the cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new CopyCoursesAcrossContentOwnersByCourseGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CopyCoursesAcrossContentOwnersByCourseGroupCompleted(this, new CopyCoursesAcrossContentOwnersByCourseGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

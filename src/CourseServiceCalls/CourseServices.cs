@@ -1,4 +1,6 @@
 namespace VELNOTRA.Communication.CourseServiceCalls {
+    using VELNOTRA.Communication.OfferServicesCalls;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

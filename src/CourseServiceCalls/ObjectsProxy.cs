@@ -1,4 +1,6 @@
 namespace VELNOTRA.Communication.CourseServiceCalls {
+    using VELNOTRA.Communication.OfferServicesCalls;
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
@@ -246,6 +248,166 @@ namespace VELNOTRA.Communication.CourseServiceCalls {
         {
             get { return assessmentItemLOAssessmentsField; }
             set { assessmentItemLOAssessmentsField = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
+    public class Exam {
+        private int examIdField;
+        private string examDiscriptionField;
+        private string examNameField;
+        private string examTypeField;
+        private ExamTopic[] examTopicsField;
+        private string examGUIDField;
+        private AssessmentConfiguration assessmentConfigurationField;
+        public int ExamId
+        {
+            get { return examIdField; }
+            set { examIdField = value; }
+        }
+        public string ExamDiscription
+        {
+            get { return examDiscriptionField; }
+            set { examDiscriptionField = value; }
+        }
+        public string ExamName
+        {
+            get { return examNameField; }
+            set { examNameField = value; }
+        }
+        public string ExamType
+        {
+            get { return examTypeField; }
+            set { examTypeField = value; }
+        }
+        public ExamTopic[] ExamTopics
+        {
+            get { return examTopicsField; }
+            set { examTopicsField = value; }
+        }
+        public string ExamGUID
+        {
+            get { return examGUIDField; }
+            set { examGUIDField = value; }
+        }
+        public AssessmentConfiguration AssessmentConfiguration
+        {
+            get { return assessmentConfigurationField; }
+            set { assessmentConfigurationField = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
+    public class ExamTopic {
+        private int examIDField;
+        private int examTopicIDField;
+        private int maximumNumberQuestionToAskField;
+        private int minimumNumberQuestionToAskField;
+        private int numberQuestionsToAskField;
+        private string topicDescriptionField;
+        private string topicNameField;
+        private double topicScoringWeightField;
+        private string examTopicGUIDField;
+        private LearningObjective[] learningObjectivesField;
+        public int ExamID
+        {
+            get { return examIDField; }
+            set { examIDField = value; }
+        }
+        public int ExamTopicID
+        {
+            get { return examTopicIDField; }
+            set { examTopicIDField = value; }
+        }
+        public int MaximumNumberQuestionToAsk
+        {
+            get { return maximumNumberQuestionToAskField; }
+            set { maximumNumberQuestionToAskField = value; }
+        }
+        public int MinimumNumberQuestionToAsk
+        {
+            get { return minimumNumberQuestionToAskField; }
+            set { minimumNumberQuestionToAskField = value; }
+        }
+        public int NumberQuestionsToAsk
+        {
+            get { return numberQuestionsToAskField; }
+            set { numberQuestionsToAskField = value; }
+        }
+        public string TopicDescription
+        {
+            get { return topicDescriptionField; }
+            set { topicDescriptionField = value; }
+        }
+        public string TopicName
+        {
+            get { return topicNameField; }
+            set { topicNameField = value; }
+        }
+        public double TopicScoringWeight
+        {
+            get { return topicScoringWeightField; }
+            set { topicScoringWeightField = value; }
+        }
+        public string ExamTopicGUID
+        {
+            get { return examTopicGUIDField; }
+            set { examTopicGUIDField = value; }
+        }
+        public LearningObjective[] LearningObjectives
+        {
+            get { return learningObjectivesField; }
+            set { learningObjectivesField = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
+    public class AssessmentConfiguration {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
+    public class SceneSaveObject {
+        private int contentObjectIDField;
+        private Scene sceneField;
+        public int ContentObjectID
+        {
+            get { return contentObjectIDField; }
+            set { contentObjectIDField = value; }
+        }
+        public Scene Scene
+        {
+            get { return sceneField; }
+            set { sceneField = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5420")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvolia.com")]
+    public class ContentObjectSaveObject {
+        private ContentObject contentObjectField;
+        public ContentObject ContentObject
+        {
+            get { return contentObjectField; }
+            set { contentObjectField = value; }
         }
     }
 }

@@ -1,4 +1,6 @@
 namespace VELNOTRA.Communication.LegacyServiceCalls {
+    using VELNOTRA.Communication.OfferServicesCalls;
+
     
     
     /// <remarks/>

@@ -6,6 +6,8 @@ using System.Xml.Serialization;
 
 namespace VELNOTRA.Communication.LegacyServiceCalls
 {
+    using VELNOTRA.Communication.CourseServiceCalls;
+
     [Serializable]
     [GeneratedCode("System.Xml", "2.0.50727.4927")]
     [DebuggerStepThrough]

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace VELNOTRA.Communication.SearchServiceCalls {
+    using VELNOTRA.Communication.CourseServiceCalls;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

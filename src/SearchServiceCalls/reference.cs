@@ -1,4 +1,5 @@
 namespace VELNOTRA.Communication.SearchServiceCalls {
+    using VELNOTRA.Communication.OfferServicesCalls;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -5,6 +5,8 @@ using System.Net.Sockets;
 using System.Threading;
 using Xunit;
 
+[assembly: AssemblyFixture(typeof(VELNOTRA.Communication.Tests.StandIns))]
+
 namespace VELNOTRA.Communication.Tests
 {
     /// <summary>
@@ -54,8 +56,16 @@ namespace VELNOTRA.Communication.Tests
         }
     }
 
-    [CollectionDefinition("stand-ins")]
-    public class StandInCollection : ICollectionFixture<StandIns>
+    /// <summary>
+    /// Fresh IDs for courses and owners, so that tests never share what the stand-ins store.
+    /// </summary>
+    public static class Ids
     {
+        private static int last = new Random().Next(1000000, 2000000);
+
+        public static int Next()
+        {
+            return Interlocked.Add(ref last, 1000);
+        }
     }
 }

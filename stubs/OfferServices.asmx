@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Web.Services;
 using VELNOTRA.Communication.OfferServicesCalls;
 
@@ -38,8 +39,13 @@ public class OfferServicesStub : WebService
         return chosen.Length > 0;
     }
 
-    static OfferGroup Counted(OfferGroup group)
+    // A copy of the stored group with its course count, so that what a read adds never stays in the store.
+    static OfferGroup Counted(OfferGroup stored)
     {
+        OfferGroup group = new OfferGroup();
+        foreach (PropertyInfo property in typeof(OfferGroup).GetProperties()) property.SetValue(group, property.GetValue(stored, null), null);
+        group.OfferGroups = null;
+        group.ContentOwnerOffers = null;
         group.CourseCount = groupCourses[group.OfferGroupID].Count;
         return group;
     }
@@ -282,11 +288,12 @@ public class OfferServicesStub : WebService
     {
         lock (sync)
         {
-            OfferGroup group;
-            if (!groups.TryGetValue(offerGroupID, out group)) return null;
+            OfferGroup stored;
+            if (!groups.TryGetValue(offerGroupID, out stored)) return null;
+            OfferGroup group = Counted(stored);
             group.OfferGroups = groups.Values.Where(g => g.ParentOfferGroupID == offerGroupID).Select(Counted).ToArray();
             group.ContentOwnerOffers = offers.Values.Where(o => o.OfferGroupID == offerGroupID).ToArray();
-            return Counted(group);
+            return group;
         }
     }
 

@@ -85,12 +85,22 @@ namespace VELNOTRA.Communication.Tests
 
             Assert.Equal(2, client.CopyOfferGroup(childID, parentID, 1).CourseCount);
             Assert.Equal(1, client.UpdateOfferGroup(new OfferGroup { OfferGroupID = childID, Name = "Bakery", ContentOwnerID = owner }, 1));
+            Assert.All(client.GetAllOfferGroups(owner).Concat(client.SearchOfferGroup("", "fire", owner)).Concat(new[] { client.GetSingleOfferGroup(parentID) }), g => Assert.Null(g.OfferGroups));
+            Assert.Equal("Bakery", client.GetOfferGroup(parentID).OfferGroups.Single().Name);
             Assert.Equal(childID, client.SearchOfferGroup("bake", "", owner).Single().OfferGroupID);
             Assert.Equal(parentID, client.SearchOfferGroup("", "fire", owner).Single().OfferGroupID);
             Assert.Empty(client.SearchOfferGroup("Bakery", "", owner + 1));
 
             Assert.Equal(2, client.DeleteOfferGroup(parentID));
             Assert.Null(client.GetSingleOfferGroup(childID));
+
+            int[] offerIDs = { NewOffer(), NewOffer() };
+            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, childID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1), 1));
+            Assert.Equal(offerIDs, client.GetOfferGroup(childID).ContentOwnerOffers.Select(o => o.OfferID));
+            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, parentID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1), 1));
+            Assert.Null(client.GetSingleOfferGroup(childID).ContentOwnerOffers);
+            Assert.Empty(client.GetOfferGroup(childID).ContentOwnerOffers);
+            Assert.Equal(offerIDs, client.GetOfferGroup(parentID).ContentOwnerOffers.Select(o => o.OfferID));
         }
 
         [Fact]

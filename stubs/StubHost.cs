@@ -40,13 +40,22 @@ public class StubHost : MarshalByRefObject
             context.Response.StatusCode = status;
             context.Response.ContentType = contentType;
             context.Response.OutputStream.Write(response, 0, response.Length);
+            context.Response.Close();
         }
         catch (Exception e)
         {
+            // A caller that dropped its connection is given up; the host goes on serving the others.
             Console.Error.WriteLine(e);
-            context.Response.StatusCode = 500;
+            try
+            {
+                context.Response.StatusCode = 500;
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                context.Response.Abort();
+            }
         }
-        context.Response.Close();
     }
 
     public override object InitializeLifetimeService()

@@ -95,12 +95,14 @@ namespace VELNOTRA.Communication.Tests
             Assert.Null(client.GetSingleOfferGroup(childID));
 
             int[] offerIDs = { NewOffer(), NewOffer() };
-            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, childID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1), 1));
-            Assert.Equal(offerIDs, client.GetOfferGroup(childID).ContentOwnerOffers.Select(o => o.OfferID));
-            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, parentID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1), 1));
-            Assert.Null(client.GetSingleOfferGroup(childID).ContentOwnerOffers);
-            Assert.Empty(client.GetOfferGroup(childID).ContentOwnerOffers);
-            Assert.Equal(offerIDs, client.GetOfferGroup(parentID).ContentOwnerOffers.Select(o => o.OfferID));
+            int firstGroupID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1);
+            int secondGroupID = client.NewOfferGroup(0, new OfferGroup { ContentOwnerID = owner }, 1);
+            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, firstGroupID, 1));
+            Assert.Equal(offerIDs, client.GetOfferGroup(firstGroupID).ContentOwnerOffers.Select(o => o.OfferID));
+            Assert.True(client.UpdateOfferGroupInContentOwnerOffer(owner, course, secondGroupID, 1));
+            Assert.Null(client.GetSingleOfferGroup(firstGroupID).ContentOwnerOffers);
+            Assert.Empty(client.GetOfferGroup(firstGroupID).ContentOwnerOffers);
+            Assert.Equal(offerIDs, client.GetOfferGroup(secondGroupID).ContentOwnerOffers.Select(o => o.OfferID));
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace VELNOTRA.Communication.OfferServicesCalls {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public abstract class AssessmentItem {
+    public class AssessmentItem {
         private string assessmentItemGuidField;
         
         private int assessmentItemIDField;
@@ -293,7 +293,7 @@ namespace VELNOTRA.Communication.OfferServicesCalls {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public abstract class Asset {
+    public class Asset {
         private string assetGuidField;
         
         private int assetIDField;

@@ -3,6 +3,10 @@ using System.Linq;
 using System.Threading;
 using VELNOTRA.Communication.CourseServiceCalls;
 using Xunit;
+using AssessmentItem = VELNOTRA.Communication.OfferServicesCalls.AssessmentItem;
+using AssessmentItemAsset = VELNOTRA.Communication.OfferServicesCalls.AssessmentItemAsset;
+using AssessmentItemLOAssessment = VELNOTRA.Communication.OfferServicesCalls.AssessmentItemLOAssessment;
+using Asset = VELNOTRA.Communication.OfferServicesCalls.Asset;
 using ContentObject = VELNOTRA.Communication.OfferServicesCalls.ContentObject;
 using SceneTemplate = VELNOTRA.Communication.OfferServicesCalls.SceneTemplate;
 
@@ -75,6 +79,12 @@ namespace VELNOTRA.Communication.Tests
             Assert.Equal(new[] { "Wash hands", "Gloves" }, linked.Select(l => l.Name));
             Assert.True(proxy.DisassociateCourseLearningObjective(course, new[] { linked[0].LearningObjectiveID }, 1));
             Assert.False(proxy.DisassociateCourseLearningObjective(course, new[] { linked[0].LearningObjectiveID }, 1));
+
+            AssessmentItem item = new AssessmentItem { QuestionStem = "Which soap?", AssessmentItemAsset = new[] { new AssessmentItemAsset { Assets = new Asset { Name = "Soap photo" } } } };
+            LearningObjective withItem = new LearningObjective { Name = "Soap", AssessmentItemLOAssessments = new[] { new AssessmentItemLOAssessment { AssessmentItems = new[] { item } } } };
+            item = proxy.AssociateCourseLearningObjective(course, new[] { withItem }, 1).Last().AssessmentItemLOAssessments.Single().AssessmentItems.Single();
+            Assert.Equal("Which soap?", item.QuestionStem);
+            Assert.Equal("Soap photo", item.AssessmentItemAsset.Single().Assets.Name);
 
             int contentObjectID = NewContentObject();
             int sceneID = SaveScene(contentObjectID, "Intro").SceneID;

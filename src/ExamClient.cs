@@ -419,6 +419,7 @@ namespace VELNOTRA.Communication
         /// </summary>
         public void Dispose()
         {
+            client.Dispose();
             GC.SuppressFinalize(this);
         }
 

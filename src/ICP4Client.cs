@@ -44,7 +44,8 @@ namespace VELNOTRA.Communication
 
         public void Dispose()
         {
-            // Only drops the reference. Calls after Dispose throw NullReferenceException.
+            // Disposes the proxy and drops the reference. Calls after Dispose throw NullReferenceException.
+            if (client != null) client.Dispose();
             client = null;
             GC.SuppressFinalize(this);
         }

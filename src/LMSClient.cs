@@ -64,10 +64,11 @@ namespace VELNOTRA.Communication
         #region IDisposable Members
 
         /// <summary>
-        /// Nulls the proxy without disposing it. Later calls throw NullReferenceException.
+        /// Disposes and nulls the proxy. Later calls throw NullReferenceException.
         /// </summary>
         public void Dispose()
         {
+            if (client != null) client.Dispose();
             client = null;
             GC.SuppressFinalize(this);
         }

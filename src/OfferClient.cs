@@ -250,11 +250,12 @@ namespace VELNOTRA.Communication
         #region IDisposable Members
 
         /// <summary>
-        /// This only drops the reference to the proxy and does not dispose it. Any call on this
-        /// wrapper after Dispose throws NullReferenceException.
+        /// This disposes the proxy and drops the reference to it. Any call on this wrapper after
+        /// Dispose throws NullReferenceException.
         /// </summary>
         public void Dispose()
         {
+            if (client != null) client.Dispose();
             client = null;
             GC.SuppressFinalize(this);
         }
